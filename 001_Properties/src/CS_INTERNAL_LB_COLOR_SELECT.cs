@@ -1,0 +1,9 @@
+/// <summary>
+/// 0 selects all colours; red, green and blue are 1 to 3.
+/// </summary>
+public enum CS_INTERNAL_LB_COLOR_SELECT {
+  INTERNAL_LIGHT_BARRIER_ALL_COLORS,
+  INTERNAL_LIGHT_BARRIER_RED_COLOR,
+  INTERNAL_LIGHT_BARRIER_GREEN_COLOR,
+  INTERNAL_LIGHT_BARRIER_BLUE_COLOR
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// TEST_PATTERN_OFF is 0, so default(CS_TEST_PATTERN) disables patterns; patterns are 1 to 5.
+/// </summary>
+public enum CS_TEST_PATTERN {
+  TEST_PATTERN_OFF,
+  GREY_RAMP_IN_CCD_DIR,
+  GREY_RAMP_IN_TRANSPORT_DIR,
+  INPUT_RAMP_ON_GREEN_CHANNEL,
+  SEQUENCE_OF_PATTERNS,
+  CHANGE_VIDEO_LEVEL_AT_EVERY_PIXEL
+}

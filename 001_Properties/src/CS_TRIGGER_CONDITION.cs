@@ -1,0 +1,8 @@
+/// <summary>
+/// RAISING_EDGE is 0 and FALLING_EDGE is 1; CONDITION_NOT_DEFINED is 2.
+/// </summary>
+public enum CS_TRIGGER_CONDITION {
+  RAISING_EDGE,
+  FALLING_EDGE,
+  CONDITION_NOT_DEFINED
+}
