@@ -46,7 +46,7 @@ namespace csharp_CS_API_Test
         public static short getCurrentSettingNumber()
         {
             if (m_isConnected)
-                return m_camera.current_setting_number;
+                return m_camera.get_current_setting_number();
             else
             {
                 Console.Write("\n !!! Camera is not connected !!!\n");
@@ -1077,7 +1077,7 @@ namespace csharp_CS_API_Test
             {
                 // A negative value signals an error code; otherwise each bit position n, from
                 // MIN_SETTING_NO to MAX_SETTING_NO, means setting n is present.
-                Int64 nAllSettings = m_camera.available_settings;
+                Int64 nAllSettings = m_camera.get_available_settings();
 
                 if (nAllSettings < CS_API.CS_OK)
                 {
@@ -1116,7 +1116,7 @@ namespace csharp_CS_API_Test
         {
             if (m_isConnected)
             {
-                Int32 nSettingNo = m_camera.current_setting_number;
+                Int32 nSettingNo = m_camera.get_current_setting_number();
                 Console.WriteLine("\nDo you want to permanently burn the current setting ({0}) to the camera? (y/n)", nSettingNo);
 
                 // Only exactly "y" continues; "Y" or "yes" cancel without a message.
@@ -1154,10 +1154,10 @@ namespace csharp_CS_API_Test
         {
             if (m_isConnected)
             {
-                Int32 nSettingNo = m_camera.current_setting_number;
+                Int32 nSettingNo = m_camera.get_current_setting_number();
                 String szFileName;
                 Console.WriteLine("Save Setting to Disk!");
-                Console.WriteLine("\nDo you want to save the current setting ({0}) as native({1})- or XML({2})-format? ", nSettingNo, Convert.ToUInt16(CS_SETTINGS_FORMAT.CAMERA_SETTINGS_NATIVE_FORMAT), Convert.ToUInt16(CS_SETTINGS_FORMAT.CAMERA_SETTINGS_XML_FORMAT));
+                Console.WriteLine("\nDo you want to save the current setting ({0}) as native({1})- or XML({2})-format? ", nSettingNo, Convert.ToUInt16(CS_SETTINGS_FORMAT.FORMAT_BINARY), Convert.ToUInt16(CS_SETTINGS_FORMAT.FORMAT_XML));
 
                 Int16 nWhatFormat = System.Convert.ToInt16(Console.ReadLine());
 
@@ -1170,7 +1170,7 @@ namespace csharp_CS_API_Test
                 // native code gets ".set".
                 if (szFileName.LastIndexOf('.') < 0)
                 {
-                    if (nWhatFormat == Convert.ToInt16(CS_SETTINGS_FORMAT.CAMERA_SETTINGS_NATIVE_FORMAT))
+                    if (nWhatFormat == Convert.ToInt16(CS_SETTINGS_FORMAT.FORMAT_BINARY))
                         szFileName = szFileName + ".mk";
                     else
                         szFileName = szFileName + ".set";
@@ -1296,7 +1296,7 @@ namespace csharp_CS_API_Test
         {
             if (m_isConnected)
             { 
-                Console.WriteLine("\n\nEnter kind of reference ({0} = offset reference, {1} = shading reference): ", Convert.ToUInt16(CS_REFERENCE_MODE.BLACK_LEVEL_REFERENCE), Convert.ToUInt16(CS_REFERENCE_MODE.SHADING_REFERENCE));
+                Console.WriteLine("\n\nEnter kind of reference ({0} = offset reference, {1} = shading reference): ", Convert.ToUInt16(CS_REFERENCE_MODE.BLACK_LEVEL_CORRECTION), Convert.ToUInt16(CS_REFERENCE_MODE.SHADING_CORRECTION));
                 // The entered number is cast straight to the enum, so values not in the enum are
                 // still passed on.
                 short nErr = m_camera.prepare_cam_4reference((CS_REFERENCE_MODE)Convert.ToUInt16(Console.ReadLine()));
@@ -1467,13 +1467,13 @@ namespace csharp_CS_API_Test
                     if (Functions.m_camera.determineCameraType(false) == CAMERA_TYPE_KC)
 
                     {
-                        refS.referenceVersion = CS_REFERENCE_VERSION.REFV_2_0;
+                        refS.referenceVersion = CS_REFERENCE_VERSION.CS_ALLPIXA_WAVE_VERSION;
 
                         Console.WriteLine("Enter the ID of the color plane (Only important if this is a single color image):\n");
-                        Console.WriteLine("Red plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.RED_PLANE); //(0)
-                        Console.WriteLine("Green plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.GREEN_PLANE); //(1)
-                        Console.WriteLine("Blue plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.BLUE_PLANE); //(2)
-                        Console.WriteLine("Monochrome plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.MONOCHROME_PLANE);//(3)
+                        Console.WriteLine("Red plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.RED_REF_PLANE); //(0)
+                        Console.WriteLine("Green plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.GREEN_REF_PLANE); //(1)
+                        Console.WriteLine("Blue plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.BLUE_REF_PLANE); //(2)
+                        Console.WriteLine("Monochrome plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.MONOCHROME_REF_PLANE);//(3)
                         nKindOfReference = Convert.ToInt16(Console.ReadLine());
                         if (nKindOfReference < 0) nKindOfReference = 0;
 
@@ -1579,11 +1579,11 @@ namespace csharp_CS_API_Test
                         // Any nonzero answer sends the result to the camera.
                         refS.bSend2Camera = ((Convert.ToInt16(nKindOfReference) == 0) ? false : true);
                         // The calculation mode is fixed here, so the branch below always runs.
-                        refS.calculationMode = CS_CALC_REFERENCE_MODE.CR_CAMERA_PREPARATION;
+                        refS.calculationMode = CS_CALC_REFERENCE_MODE.MANUAL_SETTING;
 
 
 
-                        if (refS.calculationMode == CS_CALC_REFERENCE_MODE.CR_CAMERA_PREPARATION)
+                        if (refS.calculationMode == CS_CALC_REFERENCE_MODE.MANUAL_SETTING)
                         {
                             Console.WriteLine("Enter the number of lines for the reference calculation\n");
                             nKindOfReference = Convert.ToInt16(Console.ReadLine());
@@ -1665,7 +1665,7 @@ namespace csharp_CS_API_Test
 
 
                 //should we generate a black level or a shading reference?
-                Console.WriteLine("Enter reference type to create (black level ref.: {0}, or shading ref.: {1}) ", Convert.ToUInt16(CS_REFERENCE_MODE.BLACK_LEVEL_REFERENCE), Convert.ToUInt16(CS_REFERENCE_MODE.SHADING_REFERENCE));
+                Console.WriteLine("Enter reference type to create (black level ref.: {0}, or shading ref.: {1}) ", Convert.ToUInt16(CS_REFERENCE_MODE.BLACK_LEVEL_CORRECTION), Convert.ToUInt16(CS_REFERENCE_MODE.SHADING_CORRECTION));
                 refType = Convert.ToInt16(Console.ReadLine());
                 // This repeats the refNo clamp; refType is cast to the enum unchecked.
                 if (refNo < 0) refNo = 0;
@@ -1746,16 +1746,16 @@ namespace csharp_CS_API_Test
                     {
                         switch (whiteBalancingStruct.multi_tap_mode)
                         {
-                            case (short)CS_WHITE_BALANCE_MODE.WHITE_BAL_FRONT_TAP_MASTER:
+                            case (short)CS_MULTI_TAP_MODE.FRONT_TAP_IS_MASTER:
                                 szMessage = "Front tap is master";
                                 break;
-                            case (short)CS_WHITE_BALANCE_MODE.WHITE_BAL_REAR_TAP_MASTER:
+                            case (short)CS_MULTI_TAP_MODE.REAR_TAP_IS_MASTER:
                                 szMessage = "Rear tap is master";
                                 break;
-                            case (short)CS_WHITE_BALANCE_MODE.WHITE_BAL_INDEPENDENT:
+                            case (short)CS_MULTI_TAP_MODE.INDEPENDENT_WHITE_BALANCING:
                                 szMessage = "Tap independent white balancing";
                                 break;
-                            case (short)CS_WHITE_BALANCE_MODE.WHITE_BAL_AUTO_MODE: //auto: takes the settings from the camera
+                            case (short)CS_MULTI_TAP_MODE.AUTOMATIC_MASTER_DETECTION: //auto: takes the settings from the camera
                                 szMessage = "Automatic master detection";
                                 break;
                             default:
@@ -1910,7 +1910,7 @@ namespace csharp_CS_API_Test
                         sz = Convert.ToInt16(Console.ReadLine());
                         // Zero or negative input selects automatic master detection; other values
                         // are stored unchecked.
-                        if (sz <= 0) sz = (short)CS_WHITE_BALANCE_MODE.WHITE_BAL_AUTO_MODE;
+                        if (sz <= 0) sz = (short)CS_MULTI_TAP_MODE.AUTOMATIC_MASTER_DETECTION;
                         whiteBalancingStruct.multi_tap_mode = sz;
                     }
 
@@ -2173,22 +2173,22 @@ namespace csharp_CS_API_Test
                         {
                             switch (camLinkProperties.camLinkMode)
                             {
-                                case CS_CAMLINK_MODE.CAMLINK_BASE:
+                                case CS_CAMLINK_MODE.CL_BASE_MODE:
                                     Console.WriteLine(" Base mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_MEDIUM:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_MODE:
                                     Console.WriteLine(" Medium mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_MEDIUM_1X2:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_MODE_1X2:
                                     Console.WriteLine(" Medium 1X2 mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_FULL_64:
+                                case CS_CAMLINK_MODE.CL_FULL64_1X8_RAW:
                                     Console.WriteLine(" Full 64 1X8 raw mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_FULL_80:
+                                case CS_CAMLINK_MODE.CL_FULL80_1X8:
                                     Console.WriteLine(" Full 80 1X8 mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_FULL_80_1X10:
+                                case CS_CAMLINK_MODE.CL_FULL80_1X10:
                                     Console.WriteLine(" Full 80 1X10 mode");
                                     break;
 
@@ -2203,19 +2203,19 @@ namespace csharp_CS_API_Test
                         {
                             switch (camLinkProperties.camLinkMode)
                             {
-                                case CS_CAMLINK_MODE.CAMLINK_BASE:
+                                case CS_CAMLINK_MODE.CL_BASE_MODE_WAVE:
                                     Console.WriteLine(" Base mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_MONO_MEDIUM_1X4:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_1X4_MONO_WAVE:
                                     Console.WriteLine(" Medium mono 1x4 mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_MONO_MEDIUM_1X4_12BIT:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_1X4_4T_12BIT_MONO_WAVE:
                                     Console.WriteLine(" Medium mono 1x4 12bit mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_RGB_MEDIUM_1X2:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_1X2_2T_8BIT_RGB_WAVE:
                                     Console.WriteLine(" Medium rgb 1X2 mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_RGB_MEDIUM_1X4_12BIT:
+                                case CS_CAMLINK_MODE.CL_MEDIUM_1X4_1T_12BIT_RGB_WAVE:
                                     Console.WriteLine(" Medium rgb 1X4 12bit mode");
                                     break;
                                 // Raw values 5 and 7 are cast directly because the names in the
@@ -2223,7 +2223,7 @@ namespace csharp_CS_API_Test
                                 case (CS_CAMLINK_MODE)5:
                                     Console.WriteLine(" Full 64 1X8 mode");
                                     break;
-                                case CS_CAMLINK_MODE.CAMLINK_FULL_80_1X10_8BIT:
+                                case CS_CAMLINK_MODE.CL_FULL80_1X10_10T_8BIT_RAW_WAVE:
                                     Console.WriteLine(" Full 80 1X10 8bit mode");
                                     break;
                                 case (CS_CAMLINK_MODE)7:
@@ -2627,14 +2627,14 @@ namespace csharp_CS_API_Test
                     string szText;
                     switch (trigger.trigger_mode)
                     {
-                        case (short)CS_TRIGGER_MODE.CAM_TRIGGER_DISABLED:
+                        case (short)CS_TRIGGER_MODE.FREE_RUNNING:
                             szText = "Free running";
                             break;
 
-                        case (short)CS_TRIGGER_MODE.CAM_TRIGGER_START:
+                        case (short)CS_TRIGGER_MODE.START_CONDITION_ONLY:
                             szText = "Use start condition";
                             break;
-                        case (short)CS_TRIGGER_MODE.CAM_TRIGGER_START_STOP:
+                        case (short)CS_TRIGGER_MODE.START_STOP_CONDITION:
                             szText = "Use start and stop condition";
                             break;
                         default:
@@ -2654,16 +2654,16 @@ namespace csharp_CS_API_Test
 
                     switch (trigger.trigger_input)
                     {
-                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_0_TRIGGER_INPUT:
+                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_0:
                             szText = "Light barrier 0";
                             break;
-                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_1_TRIGGER_INPUT:
+                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_1:
                             szText = "Light barrier 1";
                             break;
-                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_2_TRIGGER_INPUT:
+                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_2:
                             szText = "Light barrier 2";
                             break;
-                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_3_TRIGGER_INPUT:
+                        case (short)CS_TRIGGER_INPUT.LIGHT_BARRIER_3:
                             szText = "Light barrier 3";
                             break;
 
@@ -2676,10 +2676,10 @@ namespace csharp_CS_API_Test
 
                     switch (trigger.start_condition)
                     {
-                        case (short)CS_TRIGGER_CONDITION.RAISING_EDGE_CONDITION:
+                        case (short)CS_TRIGGER_CONDITION.RAISING_EDGE:
                             szText = "Raising edge";
                             break;
-                        case (short)CS_TRIGGER_CONDITION.FALLING_EDGE_CONDITION:
+                        case (short)CS_TRIGGER_CONDITION.FALLING_EDGE:
                             szText = "Falling edge";
                             break;
                         default:
@@ -2691,10 +2691,10 @@ namespace csharp_CS_API_Test
 
                     switch (trigger.stop_condition)
                     {
-                        case (short)CS_TRIGGER_CONDITION.RAISING_EDGE_CONDITION:
+                        case (short)CS_TRIGGER_CONDITION.RAISING_EDGE:
                             szText = "Raising edge";
                             break;
-                        case (short)CS_TRIGGER_CONDITION.FALLING_EDGE_CONDITION:
+                        case (short)CS_TRIGGER_CONDITION.FALLING_EDGE:
                             szText = "Falling edge";
                             break;
                         default:
@@ -2706,7 +2706,7 @@ namespace csharp_CS_API_Test
 
                     switch (trigger.master_slave_operation)
                     {
-                        case (short)CS_MASTER_SLAVE_OPERATION.NO_OPERATION:
+                        case (short)CS_MASTER_SLAVE_OPERATION.NO_MASTER_SLAVE_OPERATION:
                             szText = "No master slave operation";
                             break;
                         case (short)CS_MASTER_SLAVE_OPERATION.CAMERA_IS_MASTER:
@@ -2715,7 +2715,7 @@ namespace csharp_CS_API_Test
                         case (short)CS_MASTER_SLAVE_OPERATION.CAMERA_IS_SLAVE:
                             szText = "Camera is slave";
                             break;
-                        case (short)CS_MASTER_SLAVE_OPERATION.SELECT_BY_CAMERA:
+                        case (short)CS_MASTER_SLAVE_OPERATION.SELECT_MASTER_SLAVE_BY_INPUT:
                             szText = "Master/Slave selected by GPIO";
                             break;
                         default:
@@ -2742,7 +2742,7 @@ namespace csharp_CS_API_Test
                 CS_TRIGGER_STRUCT trigger = new CS_TRIGGER_STRUCT();
                 short nData = 0;
 
-                Console.WriteLine("\nSet the trigger mode: \nFree running: \t\t\t{0:d}\nOnly start condition:\t\t{1:d}\nStart and stop condition:\t{2:d}\n", CS_TRIGGER_MODE.CAM_TRIGGER_DISABLED, CS_TRIGGER_MODE.CAM_TRIGGER_START, CS_TRIGGER_MODE.CAM_TRIGGER_START_STOP);
+                Console.WriteLine("\nSet the trigger mode: \nFree running: \t\t\t{0:d}\nOnly start condition:\t\t{1:d}\nStart and stop condition:\t{2:d}\n", CS_TRIGGER_MODE.FREE_RUNNING, CS_TRIGGER_MODE.START_CONDITION_ONLY, CS_TRIGGER_MODE.START_STOP_CONDITION);
                 nData = Convert.ToInt16(Console.ReadLine());
 
                 if (nData < 0) nData = 0;
@@ -2769,25 +2769,25 @@ namespace csharp_CS_API_Test
                 if (nData < 0) nData = 0;
                 trigger.no_of_suppressed_lines = (ushort)nData;
 
-                Console.WriteLine("\nTrigger Input (Light barrier 0= {0:d}, LB1={1:d}, LB2={2:d} LB3={3:d})", CS_TRIGGER_INPUT.LIGHT_BARRIER_0_TRIGGER_INPUT, CS_TRIGGER_INPUT.LIGHT_BARRIER_1_TRIGGER_INPUT, CS_TRIGGER_INPUT.LIGHT_BARRIER_2_TRIGGER_INPUT, CS_TRIGGER_INPUT.LIGHT_BARRIER_3_TRIGGER_INPUT);
+                Console.WriteLine("\nTrigger Input (Light barrier 0= {0:d}, LB1={1:d}, LB2={2:d} LB3={3:d})", CS_TRIGGER_INPUT.LIGHT_BARRIER_0, CS_TRIGGER_INPUT.LIGHT_BARRIER_1, CS_TRIGGER_INPUT.LIGHT_BARRIER_2, CS_TRIGGER_INPUT.LIGHT_BARRIER_3);
                 nData = Convert.ToInt16(Console.ReadLine());
 
                 if (nData < 0) nData = 0;
                 trigger.trigger_input = (short)nData;
 
-                Console.WriteLine("\nStart Condition (Raising edge = {0:d}, falling edge = {1:d})", CS_TRIGGER_CONDITION.RAISING_EDGE_CONDITION, CS_TRIGGER_CONDITION.FALLING_EDGE_CONDITION);
+                Console.WriteLine("\nStart Condition (Raising edge = {0:d}, falling edge = {1:d})", CS_TRIGGER_CONDITION.RAISING_EDGE, CS_TRIGGER_CONDITION.FALLING_EDGE);
                 nData = Convert.ToInt16(Console.ReadLine());
 
                 if (nData < 0) nData = 0;
                 trigger.start_condition = (short)nData;
 
-                Console.WriteLine("\nStop Condition (Raising edge = {0:d}, falling edge = {1:d})", CS_TRIGGER_CONDITION.RAISING_EDGE_CONDITION, CS_TRIGGER_CONDITION.FALLING_EDGE_CONDITION);
+                Console.WriteLine("\nStop Condition (Raising edge = {0:d}, falling edge = {1:d})", CS_TRIGGER_CONDITION.RAISING_EDGE, CS_TRIGGER_CONDITION.FALLING_EDGE);
                 nData = Convert.ToInt16(Console.ReadLine());
 
                 if (nData < 0) nData = 0;
                 trigger.stop_condition = (short)nData;
 
-                Console.WriteLine("\nMaster/slave setting (No master slave operation= {0:d}\nCamera is master={1:d}\nCamera is slave={2:d}\nMaster slave selected by GPIO={3:d})\n", CS_MASTER_SLAVE_OPERATION.NO_OPERATION, CS_MASTER_SLAVE_OPERATION.CAMERA_IS_MASTER, CS_MASTER_SLAVE_OPERATION.CAMERA_IS_SLAVE, CS_MASTER_SLAVE_OPERATION.SELECT_BY_CAMERA);
+                Console.WriteLine("\nMaster/slave setting (No master slave operation= {0:d}\nCamera is master={1:d}\nCamera is slave={2:d}\nMaster slave selected by GPIO={3:d})\n", CS_MASTER_SLAVE_OPERATION.NO_MASTER_SLAVE_OPERATION, CS_MASTER_SLAVE_OPERATION.CAMERA_IS_MASTER, CS_MASTER_SLAVE_OPERATION.CAMERA_IS_SLAVE, CS_MASTER_SLAVE_OPERATION.SELECT_MASTER_SLAVE_BY_INPUT);
                 nData = Convert.ToInt16(Console.ReadLine());
 
                 if (nData < 0) nData = 0;
@@ -2827,10 +2827,10 @@ namespace csharp_CS_API_Test
 
                     switch (encoder.synchronisation_mode)
                     {
-                        case (short)CS_ENCODER_SYNC_MODE.STANDARD_ENCODER_SYNC:
+                        case (ushort)CS_ENCODER_SYNC_MODE.STANDARD_ENCODER:
                             szText = "STANDARD_ENCODER";
                             break;
-                        case (short)CS_ENCODER_SYNC_MODE.LINE_TRIGGER_SYNC: //LINE_TRIGGER_ENCODER:
+                        case (ushort)CS_ENCODER_SYNC_MODE.LINE_TRIGGER: //LINE_TRIGGER_ENCODER:
                             szText = "LINE_TRIGGER";
                             break;
                         default:
@@ -2889,7 +2889,7 @@ namespace csharp_CS_API_Test
                 if (fmyFloat <= 0) fmyFloat = 0;
                 encoder.vertical_resolution_dpi = (fmyFloat) + 0.0005;
 
-                Console.WriteLine("\nSynchronisation mode (Standard encoder: {0:d}, Line Trigger: {1:d})", CS_ENCODER_SYNC_MODE.STANDARD_ENCODER_SYNC, CS_ENCODER_SYNC_MODE.LINE_TRIGGER_SYNC); //Line Trigger = 5
+                Console.WriteLine("\nSynchronisation mode (Standard encoder: {0:d}, Line Trigger: {1:d})", CS_ENCODER_SYNC_MODE.STANDARD_ENCODER, CS_ENCODER_SYNC_MODE.LINE_TRIGGER); //Line Trigger = 5
                 nData = Convert.ToUInt16(Console.ReadLine());
                 if (nData < 0) nData = 0;
                 encoder.synchronisation_mode = nData;
@@ -3225,12 +3225,12 @@ namespace csharp_CS_API_Test
 
                 //Get the desired test pattern
                 Console.WriteLine("\n\nEnter the desired test pattern! \n");
-                Console.WriteLine("\nTest pattern off: \t\t\t{0:d} ", CS_TEST_PATTERN.CS_NO_TEST_PATTERN);
-                Console.WriteLine("\nGrey ramp in CCD direction: \t\t{0:d} ", CS_TEST_PATTERN.CS_CCD_GREY_RAMP_PATTERN);
-                Console.WriteLine("\nGrey ramp in transport direction: \t{0:d} ", CS_TEST_PATTERN.CS_TRANSPORT_GREY_RAMP_PATTERN);
-                Console.WriteLine("\nRamp in green channel: \t\t\t{0:d} ", CS_TEST_PATTERN.CS_RAMP_IN_GREEN_CHANNEL);
-                Console.WriteLine("\nSequence of patterns: \t\t\t{0:d} ", CS_TEST_PATTERN.CS_ALTERNATING_TEST_PATTERN);
-                Console.WriteLine("\nChange video for every channel: \t{0:d} \n", CS_TEST_PATTERN.CS_PIXELWISE_TEST_PATTERN);
+                Console.WriteLine("\nTest pattern off: \t\t\t{0:d} ", CS_TEST_PATTERN.TEST_PATTERN_OFF);
+                Console.WriteLine("\nGrey ramp in CCD direction: \t\t{0:d} ", CS_TEST_PATTERN.GREY_RAMP_IN_CCD_DIR);
+                Console.WriteLine("\nGrey ramp in transport direction: \t{0:d} ", CS_TEST_PATTERN.GREY_RAMP_IN_TRANSPORT_DIR);
+                Console.WriteLine("\nRamp in green channel: \t\t\t{0:d} ", CS_TEST_PATTERN.INPUT_RAMP_ON_GREEN_CHANNEL);
+                Console.WriteLine("\nSequence of patterns: \t\t\t{0:d} ", CS_TEST_PATTERN.SEQUENCE_OF_PATTERNS);
+                Console.WriteLine("\nChange video for every channel: \t{0:d} \n", CS_TEST_PATTERN.CHANGE_VIDEO_LEVEL_AT_EVERY_PIXEL);
 
                 nData = Convert.ToUInt16(Console.ReadLine());
                 if (nData < 0) nData = 0;
@@ -3702,10 +3702,10 @@ namespace csharp_CS_API_Test
         public static void list_availableInterfaces()
         {
             // get the INTERFACE 
-            short nNoOfPorts = m_camera.number_of_available_interfaces;
+            short nNoOfPorts = m_camera.get_number_of_available_interfaces();
             // m_camera must exist; this is called at the start of connectCamera, before any
             // connection.
-            Console.WriteLine("Found following interfaces(CL:{0}, RS232:{1})", m_camera.no_of_cameraLink_ports, m_camera.no_of_rs232_ports);
+            Console.WriteLine("Found following interfaces(CL:{0}, RS232:{1})", m_camera.get_no_of_cameraLink_ports(), m_camera.get_no_of_rs232_ports());
             for (short i = 0; i < nNoOfPorts; i++)
             {
                 // The buffer is sized by MAX_ERROR_TEXT_LENGTH; longer descriptions are cut to
