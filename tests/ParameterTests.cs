@@ -60,6 +60,7 @@ public class ParameterTests : Connected
         string output = Run(Functions.get_camera_operating_values);
         // white reference = gain x light of the channel / 1000, the light being 200 + 4 x channel
         Assert.Contains("\nRO:        100   RE:         102", output);
+        Assert.Contains("\nRO_REAR: 112   RE_REAR:    114", output);
         Assert.Contains("\nBO_REAR: 120   BE_REAR:    122", output);
         Assert.Contains("\nRO:      500   RE:         500", output);
     }
@@ -221,13 +222,16 @@ public class ParameterTests : Connected
     }
 
     [Fact]
-    public void Jobs_say_when_the_camera_is_not_connected()
+    public void Jobs_print_their_error_when_the_library_answers_not_connected()
     {
+        Functions.m_camera.close_control();
+        Assert.Contains("Error getting camera information from camera", Run(Functions.get_camera_information));
+        string output = Run(Functions.getImageProcessingParameter);
+        Assert.Contains("Error getting image processing parameters from camera", output);
+        Assert.Contains("Error(" + CS_API.CS_CAM_NOT_CONNECTED + "):The camera is not connected", output);
+        Assert.Contains("Error getting trace from camera: " + CS_API.CS_CAM_NOT_CONNECTED, Run(Functions.getCameraTrace));
         Functions.m_isConnected = false;
         Assert.Contains("Camera is not connected", Run(Functions.getGainValues));
-        Functions.m_camera.close_control();
-        CS_CHANNEL_STRUCT gains = new CS_CHANNEL_STRUCT();
-        Assert.Equal(CS_API.CS_CAM_NOT_CONNECTED, Functions.m_camera.get_gain_values(gains));
     }
 }
 

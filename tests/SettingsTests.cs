@@ -62,10 +62,12 @@ public class SettingsTests : Connected
         Assert.Contains("Send bin Tag successfully!", Run(Functions.setBinTag, "1A", "1"));
         Assert.Contains("Read BIN Tag (1A): True", Run(Functions.getBinTag, "1A"));
         Run(Functions.setShortTag, "2B", "65535");
-        Assert.Contains("(2B): 65535", Run(Functions.getShortTag, "2B"));
+        Assert.Contains("Read SHORT Tag (2B): 65535", Run(Functions.getShortTag, "2B"));
         Run(Functions.setLongTag, "3C", "4000000000");
         Assert.Contains("Read LONG Tag (3C): 4000000000", Run(Functions.getLongTag, "3C"));
-        Assert.Contains("Send VAR Tag successfully!", Run(Functions.setVarTag, "4D", "3", "7", "8", "9"));
+        string output = Run(Functions.setVarTag, "4D", "3", "7", "8", "9");
+        Assert.Contains("tag ID (VAR) to set", output);
+        Assert.Contains("Send VAR Tag successfully!", output);
         Assert.Contains("Element #1: 7\nElement #2: 8\nElement #3: 9\n", Run(Functions.getVarTag, "4D", "3"));
     }
 

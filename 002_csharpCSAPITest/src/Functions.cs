@@ -493,8 +493,7 @@ namespace csharp_CS_API_Test
 
                     Console.Write("\ncurrent wref values:");
                     Console.Write("\nRO:        " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_ODD) + "   RE:         " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_EVEN));
-                    // These rows use the RED rear indices, although the label says GO.
-                    Console.Write("\nGO_REAR: " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_ODD_REAR) + "   RE_REAR:    " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_EVEN_REAR));
+                    Console.Write("\nRO_REAR: " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_ODD_REAR) + "   RE_REAR:    " + OperationValues.get_nCurrentWhiteRef((int)CS_API.RED_EVEN_REAR));
 
                     Console.Write("\nGO:      " + OperationValues.get_nCurrentWhiteRef((int)CS_API.GREEN_ODD) + "   GE:         " + OperationValues.get_nCurrentWhiteRef((int)CS_API.GREEN_EVEN));
                     Console.Write("\nGO_REAR: " + OperationValues.get_nCurrentWhiteRef((int)CS_API.GREEN_ODD_REAR) + "   GE_REAR:    " + OperationValues.get_nCurrentWhiteRef((int)CS_API.GREEN_EVEN_REAR));
@@ -505,8 +504,7 @@ namespace csharp_CS_API_Test
 
                     Console.Write("\ncurrent gain values:");
                     Console.Write("\nRO:      " + OperationValues.get_nCurrentGain((int)CS_API.RED_ODD) + "   RE:         " + OperationValues.get_nCurrentGain((int)CS_API.RED_EVEN));
-                    // Again these are the RED rear indices under a GO label.
-                    Console.Write("\nGO_REAR: " + OperationValues.get_nCurrentGain((int)CS_API.RED_ODD_REAR) + "   RE_REAR:    " + OperationValues.get_nCurrentGain((int)CS_API.RED_EVEN_REAR));
+                    Console.Write("\nRO_REAR: " + OperationValues.get_nCurrentGain((int)CS_API.RED_ODD_REAR) + "   RE_REAR:    " + OperationValues.get_nCurrentGain((int)CS_API.RED_EVEN_REAR));
 
                     Console.Write("\nGO:      " + OperationValues.get_nCurrentGain((int)CS_API.GREEN_ODD) + "   GE:         " + OperationValues.get_nCurrentGain((int)CS_API.GREEN_EVEN));
                     Console.Write("\nGO_REAR: " + OperationValues.get_nCurrentGain((int)CS_API.GREEN_ODD_REAR) + "   GE_REAR:    " + OperationValues.get_nCurrentGain((int)CS_API.GREEN_EVEN_REAR));
@@ -668,8 +666,7 @@ namespace csharp_CS_API_Test
             }
             else
             {
-                // Reuses the operating values message, even though this reads camera information.
-                Console.Write("\n\nError getting operation values from camera");
+                Console.Write("\n\nError getting camera information from camera");
             }
             CameraInfoStruct.Dispose();
         }
@@ -769,8 +766,7 @@ namespace csharp_CS_API_Test
                         UInt16 myShortTag = 0; //The variable
                         if (m_camera.get_short_tag(nTagID, ref myShortTag, true) == CS_API.CS_OK)//defined in "...\CS_API_DLLCs\PcCtrlPlus.h"
                         {
-                            // This reads a SHORT tag, although the message says LONG.
-                            Console.Write("\nRead LONG Tag (" + szTagID + "): " + myShortTag);
+                            Console.Write("\nRead SHORT Tag (" + szTagID + "): " + myShortTag);
                         }
                         else {
                             Console.Write("\n\nError getting SHORT-Tag from camera");
@@ -940,8 +936,7 @@ namespace csharp_CS_API_Test
         {
             if (m_isConnected)
             {
-                // This writes a VAR tag, although the prompt says LONG.
-                Console.Write("Please enter the tag ID (LONG) to set(in HEX): ");
+                Console.Write("Please enter the tag ID (VAR) to set(in HEX): ");
                 String szTagID = Console.ReadLine();
 
                 UInt16 nTagID = (UInt16)Int32.Parse(szTagID, System.Globalization.NumberStyles.HexNumber);
@@ -1470,10 +1465,10 @@ namespace csharp_CS_API_Test
                         refS.referenceVersion = CS_REFERENCE_VERSION.CS_ALLPIXA_WAVE_VERSION;
 
                         Console.WriteLine("Enter the ID of the color plane (Only important if this is a single color image):\n");
-                        Console.WriteLine("Red plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.RED_REF_PLANE); //(0)
-                        Console.WriteLine("Green plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.GREEN_REF_PLANE); //(1)
-                        Console.WriteLine("Blue plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.BLUE_REF_PLANE); //(2)
-                        Console.WriteLine("Monochrome plane:\t%d\n", CS_REFERENCE_PLANE_DEFINITION.MONOCHROME_REF_PLANE);//(3)
+                        Console.WriteLine("Red plane:\t{0:d}\n", CS_REFERENCE_PLANE_DEFINITION.RED_REF_PLANE); //(0)
+                        Console.WriteLine("Green plane:\t{0:d}\n", CS_REFERENCE_PLANE_DEFINITION.GREEN_REF_PLANE); //(1)
+                        Console.WriteLine("Blue plane:\t{0:d}\n", CS_REFERENCE_PLANE_DEFINITION.BLUE_REF_PLANE); //(2)
+                        Console.WriteLine("Monochrome plane:\t{0:d}\n", CS_REFERENCE_PLANE_DEFINITION.MONOCHROME_REF_PLANE);//(3)
                         nKindOfReference = Convert.ToInt16(Console.ReadLine());
                         if (nKindOfReference < 0) nKindOfReference = 0;
 
@@ -1534,14 +1529,14 @@ namespace csharp_CS_API_Test
 		                    
 		                            refS.roiParameters.set_active(i, true);
                                 
-                                    Console.WriteLine("Start of ROI No. %d\n", (i+1));
+                                    Console.WriteLine("Start of ROI No. {0}\n", (i+1));
 		                            UInt32 nVal = Convert.ToUInt32(Console.ReadLine());
 		                            if (nKindOfReference <= 0) nKindOfReference = 1;
 		                            refS.roiParameters.set_start(i, nVal);
 		  
 
 
-                                    Console.WriteLine("Width of ROI No. %d\n", (i + 1));
+                                    Console.WriteLine("Width of ROI No. {0}\n", (i + 1));
 		                            nVal = Convert.ToUInt32(Console.ReadLine());
 		                            if (nVal == 0) nKindOfReference = 1;
 		                            refS.roiParameters.set_width(i, nVal);
@@ -2320,9 +2315,7 @@ namespace csharp_CS_API_Test
                 }
                 else
                 {
-                    // This message is reused from brightness and contrast, although the failed
-                    // read is the image processing parameters.
-                    Console.WriteLine("\n\nError getting brightness and contrast settings from camera");
+                    Console.WriteLine("\n\nError getting image processing parameters from camera");
                     printAPIError(nRet);
                 }
             }
@@ -3476,8 +3469,7 @@ namespace csharp_CS_API_Test
                 }
                 else
                 {
-                    // The {0} placeholder has no argument, so it is printed as written.
-                    Console.WriteLine("\n\nError getting trace from camera: {0}");
+                    Console.WriteLine("\n\nError getting trace from camera: {0}", nErr);
                 }
             }
             else Console.Write("\n !!! Camera is not connected !!!\n");
