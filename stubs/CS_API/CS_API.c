@@ -356,7 +356,7 @@ static CS_LOGGING_PARAM_STRUCT logging;
 static int channels(CAMERA *k) { return k->type == 1 ? 12 : 6; }
 /* The light that falls on channel i: the white reference of a channel is its gain times this light. */
 static int light(int i) { return 200 + 4 * i; }
-static int white_ref(CAMERA *k, int i) { return k->cur.gain.value[i] * light(i) / 1000; }
+static int white_ref(CAMERA *k, int i) { return (k->cur.gain.value[i] * light(i) + 500) / 1000; }
 static int in_range(int v, int lo, int hi) { return v >= lo && v <= hi; }
 
 static void defaults(CAMERA *k)
