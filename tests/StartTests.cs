@@ -13,8 +13,10 @@ public class StartTests
             program.Expect("(q) Quit");
             program.Send("0");
             program.Choose("get_camera_information");
+            program.Choose("getCurrentSettingNumber");
             Assert.Equal(0, program.Quit());
             Assert.Contains("Successfully connected with: CameraLink port 0", program.Output);
+            Assert.Contains("getCurrentSettingNumber returned: 1", program.Output);
             Assert.Contains("Camera serial number: 100101", program.Output);
         }
     }

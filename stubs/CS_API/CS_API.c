@@ -2,7 +2,8 @@
  * library and the test console without the hardware. Plain and in memory, per process: one camera
  * on CameraLink port 0 (type 1), one on RS232 port 1 (type 2) and one over Ethernet at
  * DEFAULT_IP_ADDRESS (type 0). Nothing goes on a port or the network. Every answer is computed from
- * what the callers gave it. Calling convention: ../../../shared/design.md. */
+ * what the callers gave it. Each entry point takes what the DllImport of CS_APIPINVOKE.cs passes:
+ * bool as a 4-byte int, a HandleRef as the struct or camera pointer, strings as char pointers. */
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
