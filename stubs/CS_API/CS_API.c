@@ -698,19 +698,15 @@ PARAM(camLink_properties, CS_CAMLINK_PROPERTIES, camlink)
 PARAM(led_flash_parameters, CS_LED_FLASH_CONTROL_STRUCT, led_flash)
 PARAM(IO_signal_configuration, CS_IO_CONFIG_STRUCT, io_config)
 
-METHOD(set_global_master_slave_settings__SWIG_0)(CAMIF *c, uint16_t v, BOOL send)
-{
-    CALL("set_global_master_slave_settings") k->cur.master_slave = v; return leave(c, CS_OK);
-}
-OVERLOAD(set_global_master_slave_settings, 1, (CAMIF *c, uint16_t v), (c, v, 1))
-METHOD(get_global_master_slave_settings__SWIG_0)(CAMIF *c, uint16_t *p, BOOL update)
-{
-    CALL("get_global_master_slave_settings")
-    if (!p) return leave(c, CS_POINTER_GIVEN_IS_ZERO);
-    *p = k->cur.master_slave;
-    return leave(c, CS_OK);
-}
-OVERLOAD(get_global_master_slave_settings, 1, (CAMIF *c, uint16_t *p), (c, p, 1))
+/* a 16-bit value of the camera, set and read through a pointer */
+#define WORD(NAME, FIELD) \
+    METHOD(set_##NAME##__SWIG_0)(CAMIF *c, uint16_t v, BOOL send) { CALL("set_" #NAME) k->FIELD = v; return leave(c, CS_OK); } \
+    OVERLOAD(set_##NAME, 1, (CAMIF *c, uint16_t v), (c, v, 1)) \
+    METHOD(get_##NAME##__SWIG_0)(CAMIF *c, uint16_t *p, BOOL update) { \
+        CALL("get_" #NAME) if (!p) return leave(c, CS_POINTER_GIVEN_IS_ZERO); *p = k->FIELD; return leave(c, CS_OK); } \
+    OVERLOAD(get_##NAME, 1, (CAMIF *c, uint16_t *p), (c, p, 1))
+WORD(global_master_slave_settings, cur.master_slave)
+WORD(trace_mode, trace_mode)
 
 METHOD(set_setting_description__SWIG_0)(CAMIF *c, const char *text, BOOL send)
 {
@@ -1011,16 +1007,6 @@ METHOD(get_image_line_data_from_camera__SWIG_0)(CAMIF *c, const char *image, uin
 OVERLOAD(get_image_line_data_from_camera, 1, (CAMIF *c, const char *image, uint16_t max), (c, image, max, 0))
 
 /* ---- trace and logging -------------------------------------------------------------------- */
-METHOD(set_trace_mode__SWIG_0)(CAMIF *c, uint16_t mode, BOOL send) { CALL("set_trace_mode") k->trace_mode = mode; return leave(c, CS_OK); }
-OVERLOAD(set_trace_mode, 1, (CAMIF *c, uint16_t mode), (c, mode, 1))
-METHOD(get_trace_mode__SWIG_0)(CAMIF *c, uint16_t *mode, BOOL update)
-{
-    CALL("get_trace_mode")
-    if (!mode) return leave(c, CS_POINTER_GIVEN_IS_ZERO);
-    *mode = k->trace_mode;
-    return leave(c, CS_OK);
-}
-OVERLOAD(get_trace_mode, 1, (CAMIF *c, uint16_t *mode), (c, mode, 1))
 METHOD(get_trace_from_camera)(CAMIF *c, char *text, int16_t *length)
 {
     if (!c->cam) return leave(c, CS_CAM_NOT_CONNECTED);
