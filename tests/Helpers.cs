@@ -49,7 +49,7 @@ public abstract class Connected : IDisposable
     protected static string Run(Action action, params string[] input) { return Console2.Run(action, input); }
     protected static string Run(Func<short> action, params string[] input) { return Console2.Run(action, input); }
 
-    protected static string Temp(string name)
+    internal static string Temp(string name)
     {
         return Path.Combine(Path.GetTempPath(), "cs_api_tests_" + Process.GetCurrentProcess().Id + "_" + name);
     }
