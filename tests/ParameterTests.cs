@@ -110,6 +110,9 @@ public class ParameterTests : Connected
     public void Physical_setup_is_set_and_read_back()
     {
         Run(Functions.setPhysicalSetupParameter, "2.5", "1");
+        string refused = Run(Functions.setPhysicalSetupParameter, "2.5", "5");
+        Assert.Contains("Error(" + CS_API.CS_ERROR_PARAMETER_OUT_OF_RANGE + "):", refused);
+        Assert.DoesNotContain("HSI", refused);
         string output = Run(Functions.getPhysicalSetupParameter);
         Assert.Contains("RGB line distance: 2.505", output);
         Assert.Contains("Scan direction: 1", output);
@@ -163,15 +166,21 @@ public class ParameterTests : Connected
     }
 
     [Fact]
-    public void LED_flash_settings_are_set_and_read_back()
+    public void LED_flash_settings_take_up_to_the_maximum_pattern_count()
     {
-        Run(Functions.setLedFlashSettings, "1", "2", "100", "1", "2", "3", "4", "5", "6", "7", "8", "1");
+        Run(Functions.setLedFlashSettings, new[] { "1", "4", "100" }.Concat(Numbers(16, 1)).Concat(new[] { "1" }).ToArray());
         string output = Run(Functions.getLedFlashSettings);
         Assert.Contains("Flash mode enabled: 1", output);
-        Assert.Contains("Number of flash patterns: 2", output);
+        Assert.Contains("Number of flash patterns: 4", output);
         Assert.Contains("Led flash sequence time: 100", output);
-        Assert.Contains("Output 4: 8\t", output);
+        Assert.Contains("Output 4: 16\t", output);
         Assert.Contains("LED flash synchronisation: 1", output);
+        // a count above the maximum stores the maximum, and all its pattern times are asked
+        Run(Functions.setLedFlashSettings, new[] { "1", "5", "100" }.Concat(Numbers(16, 21)).Concat(new[] { "0" }).ToArray());
+        output = Run(Functions.getLedFlashSettings);
+        Assert.Contains("Number of flash patterns: 4", output);
+        Assert.Contains("Output 4: 36\t", output);
+        Assert.Contains("LED flash synchronisation: 0", output);
     }
 
     [Fact]
@@ -186,12 +195,12 @@ public class ParameterTests : Connected
     [Fact]
     public void White_balancing_setup_of_type_1_has_a_tap_mode_and_no_white_target()
     {
-        Run(Functions.setCameraWhiteBalancingSetup, "1", "180", "190", "200", "8", "1", "1.5", "2", "1", "1", "2", "3", "4", "1");
+        Run(Functions.setCameraWhiteBalancingSetup, "1", "180", "190", "200", "8", "1", "1.5", "0", "1", "1", "2", "3", "4", "1");
         string output = Run(Functions.getCameraWhiteBalancingSetup);
         Assert.Contains("Target Value(blue):\t\t200", output);
         Assert.DoesNotContain("Target Value(white)", output);
         Assert.Contains("Frames for average:\t\t8", output);
-        Assert.Contains("Multi tap mode:\t\t\tTap independent white balancing", output);
+        Assert.Contains("Multi tap mode:\t\t\tFront tap is master", output);
         Assert.Contains("Gain control mode:\t\tGain control using area range", output);
         Assert.Contains("Right:\t\t\t\t4", output);
     }

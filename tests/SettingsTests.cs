@@ -101,8 +101,9 @@ public class SettingsTests : Connected
     public void Camera_memory_gives_back_the_words_of_the_file()
     {
         string source = Temp("memory.bin"), copy = Temp("memory.copy");
-        byte[] data = Enumerable.Range(0, 1000).Select(i => (byte)(i * 7)).ToArray();
+        byte[] data = Enumerable.Range(0, 8).Select(i => (byte)(i * 7 + 1)).ToArray();
         File.WriteAllBytes(source, data);
+        File.WriteAllBytes(copy, new byte[100]);
         Assert.Contains("Successfully sent data to camera memory", Run(Functions.storeDataToCameraMemory, source));
         Assert.Contains("Successfully got user data from camera", Run(Functions.getCameraDataFromCameraMemory, copy));
         Assert.Equal(data, File.ReadAllBytes(copy));

@@ -21,14 +21,12 @@ namespace csharp_CS_API_Test
         static private extern int _getch();
 
         /// <summary>
-        /// Prints the camera's current state code and its text. The nErrorNo argument is not used,
-        /// and the heading is always the HSI-file message.
+        /// Prints the camera's current state code and its text. The nErrorNo argument is not used.
         /// </summary>
         public static void printAPIError(short nErrorNo)
         {
 
             API_Test.textattr(API_Test.Color.RED);
-            Console.WriteLine("Sending of HSI-File failed!\n");
             StringBuilder pErrorString = new StringBuilder("", CS_API.MAX_ERROR_TEXT_LENGTH);
             StringBuilder pDetailedString = new StringBuilder("", CS_API.MAX_ERROR_TEXT_LENGTH);
             // The detailed text collected here is not printed; only the state code and its error
@@ -1393,16 +1391,10 @@ namespace csharp_CS_API_Test
                         Console.WriteLine("Error! Image format will not fit! Please provide a RGB-image with 3x8Bit color information or a grey image with 1x8Bit information");
                         return;
                     }
-                    // Runs before the reset to 1 below, so for a 24-bit image the line pitch stays
-                    // width × 3, e.g. 2048 × 3 = 6144 bytes.
-                    refS.linePitch = (UInt32)(newImage.Width * refS.pixelPitch);
-
-                    // pixelPitch is 3 or 1 here, so this always leaves it at 1. linePitch above
-                    // was computed first and keeps the width × 3 value for RGB images.
-                    if (refS.pixelPitch < 8) refS.pixelPitch = 1; //that is a monochrome bitmap, we need 8-bit per pixel anyhow
 
 
-                    refS.pixelFormat = 1;
+                    // A Format24bppRgb bitmap lies in memory as B, G, R.
+                    refS.pixelFormat = (ushort)CS_PIXEL_FORMAT.BGR;
 
 
 
@@ -1412,11 +1404,9 @@ namespace csharp_CS_API_Test
                         System.Drawing.Imaging.ImageLockMode.ReadWrite, newImage.PixelFormat);
                     IntPtr pPixel = imageData.Scan0;
 
-                    // Size assumes rows are packed with no padding: height × width × pixelPitch.
-                    // For example, a 1000×10 RGB image gives 1000 × 10 × 3 = 30000 bytes. Because
-                    // pixelPitch was set to 1 at 1306, this covers only one byte per pixel even
-                    // for a 24-bit image.
-                    UInt64 nSize = Convert.ToUInt64(newImage.Height) * Convert.ToUInt64(newImage.Width) * Convert.ToUInt64(refS.pixelPitch);
+                    // Each row is padded to 4 bytes: a line starts every Stride bytes.
+                    refS.linePitch = (UInt32)imageData.Stride;
+                    UInt64 nSize = Convert.ToUInt64(newImage.Height) * Convert.ToUInt64(refS.linePitch);
 
                     Byte[] pImage = new byte[nSize];
                     // Convert.ToInt32 throws OverflowException if nSize exceeds Int32.MaxValue, so
@@ -1671,7 +1661,7 @@ namespace csharp_CS_API_Test
                     Console.WriteLine("Reference successfully created!\n");
                 }
                 else {
-                    Console.WriteLine("\nError getting operation values from camera");
+                    Console.WriteLine("\nError creating the reference in the camera");
                 }
 
             }
@@ -1903,9 +1893,9 @@ namespace csharp_CS_API_Test
                         Console.WriteLine("2: Independent white balancing\n");
                         Console.WriteLine("3: Automatic master detection\n");
                         sz = Convert.ToInt16(Console.ReadLine());
-                        // Zero or negative input selects automatic master detection; other values
+                        // Negative input selects automatic master detection; other values
                         // are stored unchecked.
-                        if (sz <= 0) sz = (short)CS_MULTI_TAP_MODE.AUTOMATIC_MASTER_DETECTION;
+                        if (sz < 0) sz = (short)CS_MULTI_TAP_MODE.AUTOMATIC_MASTER_DETECTION;
                         whiteBalancingStruct.multi_tap_mode = sz;
                     }
 
@@ -3089,13 +3079,12 @@ namespace csharp_CS_API_Test
                 Console.WriteLine("\nNumber of flash-patterns(max. {0:d}): ", CS_LED_FLASH_CONTROL_STRUCT.MAX_LED_FLASH_PATTERNS);
                 nData = Convert.ToUInt16(Console.ReadLine());
                 if (nData < 0) nData = 0;
-                // Only counts strictly below the maximum are stored. Otherwise the struct default
-                // is kept, even though the message says the maximum is set.
-                if (nData < CS_LED_FLASH_CONTROL_STRUCT.MAX_LED_FLASH_PATTERNS)
+                if (nData <= CS_LED_FLASH_CONTROL_STRUCT.MAX_LED_FLASH_PATTERNS)
                     flashCtrl.numberOfLinePatterns = nData;
                 else
                 {
                     Console.WriteLine("Flash pattern count out of bounds!\nSetting parameter to:{0:d}\n", CS_LED_FLASH_CONTROL_STRUCT.MAX_LED_FLASH_PATTERNS);
+                    flashCtrl.numberOfLinePatterns = (ushort)CS_LED_FLASH_CONTROL_STRUCT.MAX_LED_FLASH_PATTERNS;
                 }
 
 
@@ -3104,8 +3093,7 @@ namespace csharp_CS_API_Test
                 if (fmyFloat <= 0) fmyFloat = 0;
                 flashCtrl.flashSequenceTime = fmyFloat;
 
-                // The loop bound is the stored pattern count, so rejected input leaves the
-                // struct's default number of rows to prompt for.
+                // The loop bound is the stored pattern count.
                 for (int i = 0; i < flashCtrl.numberOfLinePatterns; i++)
                 {
                     Console.WriteLine("\nPattern no: {0}\n", i);
@@ -3578,9 +3566,7 @@ namespace csharp_CS_API_Test
                 if (szFileName.Length > 0)
                 {
 
-                    // OpenOrCreate does not truncate, so if the existing file is longer than the
-                    // data read, its old tail bytes remain after the written data.
-                    FileStream fs = new FileStream(szFileName, FileMode.OpenOrCreate, FileAccess.Write);
+                    FileStream fs = new FileStream(szFileName, FileMode.Create, FileAccess.Write);
                     try
                     {
                         //Read 64KByte of user data

@@ -61,7 +61,7 @@ enum { MAX_CHANNELS = 12, MAX_ANALOG_COARSE_GAIN = 6, MAX_ROIS = 4, PARAMETER_NO
        MAX_ERROR_TEXT_LENGTH = 256, MAX_TRACE_MESSAGE_TEXT_LENGTH = 8192, MAX_IP_CHARS = 16, MAX_CONNECTION_CHARS = 128,
        MAX_INTERNAL_VOLTAGES = 6, MAX_CAMINFO_TEXT_LENGTH = 128, MAX_CAM_SERIAL_TEXT_LENGTH = 32,
        MAX_LED_FLASH_PATTERNS = 4, MAX_OUTPUTS = 4, MAX_REFERENCES = 4, MEMORY_WORDS = 32762, MAX_TAGS = 256,
-       LOG_APPCALLS = 0x0001, FORMAT_BINARY = 0, FORMAT_XML = 1 };
+       LOG_APPCALLS = 0x0001, FORMAT_BINARY = 0, FORMAT_XML = 1, PIXEL_FORMAT_BGR = 0 };
 #define DEFAULT_IP_ADDRESS "127.0.0.1"
 static const int baud_rates[] = { 19200, 38400, 57600, 115200 };
 
@@ -271,10 +271,10 @@ FLD(CS_CALCULATE_REFERENCE_STRUCT, targetValue, uint16_t) FLD(CS_CALCULATE_REFER
 FLD(CS_CALCULATE_REFERENCE_STRUCT, leftExtrapolationStart, uint16_t) FLD(CS_CALCULATE_REFERENCE_STRUCT, rightExtrapolationStart, uint16_t)
 FLD(CS_CALCULATE_REFERENCE_STRUCT, numberOfColumnsForExtrapolation, uint16_t) FLD(CS_CALCULATE_REFERENCE_STRUCT, planeType, uint16_t)
 FLD(CS_CALCULATE_REFERENCE_STRUCT, referenceVersion, int32_t) EMB(CS_CALCULATE_REFERENCE_STRUCT, roiParameters, CS_ROI_PARAMETER_STRUCT)
-/* The image array is valid during the call only: width x height x pixelPitch bytes are copied. */
+/* The image array is valid during the call only: height x linePitch bytes are copied. */
 API void CSharp_CS_CALCULATE_REFERENCE_STRUCT_pImage_set(CS_CALCULATE_REFERENCE_STRUCT *p, const uint8_t *v)
 {
-    size_t n = (size_t)p->width * p->height * p->pixelPitch;
+    size_t n = (size_t)p->height * (p->linePitch > 0 ? p->linePitch : 0);
     free(p->pImage);
     p->pImage = v && n ? memcpy(malloc(n), v, n) : NULL;
 }
@@ -1087,7 +1087,8 @@ METHOD(calculate_reference)(CAMIF *c, CS_CALCULATE_REFERENCE_STRUCT *p)
     if (!p || !p->pImage) return leave(c, CS_POINTER_GIVEN_IS_ZERO);
     if (!in_range(p->referenceType, 0, 1)) return leave(c, CS_ERROR_REFERENCE_MODE_INVALID);
     if (p->referenceNo >= MAX_REFERENCES) return leave(c, CS_ERROR_REFERENCE_NO_OUT_OF_RANGE);
-    if (!p->numberOfLines || p->topLine + p->numberOfLines > p->height || !p->width || !p->pixelPitch)
+    if (!p->numberOfLines || p->topLine + p->numberOfLines > p->height || !p->width || !p->pixelPitch ||
+        p->linePitch < (int64_t)p->width * p->pixelPitch)
         return leave(c, CS_ERROR_CREATING_REFERENCE_PARAMS);
     int w = p->width, pitch = p->pixelPitch, any_roi = 0;
     for (int r = 0; r < MAX_ROIS; r++) any_roi |= p->roiParameters.roi_active[r];
@@ -1098,12 +1099,15 @@ METHOD(calculate_reference)(CAMIF *c, CS_CALCULATE_REFERENCE_STRUCT *p)
             inside |= p->roiParameters.roi_active[r] && x >= (int)p->roiParameters.roi_start[r] &&
                       x < (int)(p->roiParameters.roi_start[r] + p->roiParameters.roi_width[r]);
         if (!inside) continue;
-        /* a colour plane picks its byte of the pixel; the monochrome plane (and any other) averages them */
-        int first = p->planeType < 3 && p->planeType < pitch ? p->planeType : 0;
-        int count = p->planeType < 3 && p->planeType < pitch ? 1 : pitch;
+        /* a colour plane picks its byte of the pixel (R, G, B for pixelFormat RGB, B, G, R for BGR);
+         * the monochrome plane (and any other) averages them */
+        int colour = p->planeType < 3 && pitch >= 3;
+        int first = colour ? (p->pixelFormat == PIXEL_FORMAT_BGR ? 2 - p->planeType : p->planeType) : 0;
+        int count = colour ? 1 : pitch;
         long sum = 0;
         for (int l = 0; l < p->numberOfLines; l++)
-            for (int b = first; b < first + count; b++) sum += p->pImage[((size_t)(p->topLine + l) * w + x) * pitch + b];
+            for (int b = first; b < first + count; b++)
+                sum += p->pImage[(size_t)(p->topLine + l) * p->linePitch + (size_t)x * pitch + b];
         long n = (long)p->numberOfLines * count;
         v[x] = (uint16_t)((sum + n / 2) / n);
     }
