@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using Xunit;
 using csharp_CS_API_Test;
 
@@ -90,5 +92,31 @@ public class LibraryTests : Connected
         Assert.Equal(3, read.channelActive);
         Assert.Equal(CS_API.CS_ERROR_XLC_NOT_FOUND, Camera.get_xlc_parameters(1, read));
         Assert.Equal(CS_API.CS_ERROR_XLC_NOT_FOUND, Camera.set_xlc_parameters(1, xlc));
+    }
+
+    [Fact]
+    public void Each_thread_gets_back_the_exception_it_left_pending()
+    {
+        Type pending = typeof(CLanvovioCameraIf).Assembly.GetType("CS_APIPINVOKE+SWIGPendingException");
+        var set = (Action<Exception>)Delegate.CreateDelegate(typeof(Action<Exception>), pending.GetMethod("Set"));
+        var retrieve = (Func<Exception>)Delegate.CreateDelegate(typeof(Func<Exception>), pending.GetMethod("Retrieve"));
+        int lost = 0;
+        Thread[] threads = Enumerable.Range(0, 4).Select(_ => new Thread(() =>
+        {
+            var e = new Exception();
+            for (int i = 0; i < 200000 && lost == 0; i++) { set(e); if (retrieve() != e) { lost++; return; } }
+        })).ToArray();
+        foreach (Thread t in threads) t.Start();
+        foreach (Thread t in threads) t.Join();
+        Assert.Equal(0, lost);
+    }
+
+    [Fact]
+    public void Reference_image_is_read_back_from_the_struct()
+    {
+        var refS = new CS_CALCULATE_REFERENCE_STRUCT();
+        refS.height = 2; refS.linePitch = 4;
+        refS.pImage = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+        Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, refS.pImage);
     }
 }

@@ -185,9 +185,10 @@ partial class CS_APIPINVOKE {
     [ThreadStatic]
     private static System.Exception pendingException = null;
     /// <summary>
-    /// This counter is not thread-static, so it is shared by all threads. It acts as a cheap fast
-    /// path: with the count at zero, Pending and Retrieve skip the per-thread slot. A thread's
-    /// exception is reported only when the shared count is above zero and its own slot is set.
+    /// This counter is not thread-static, so it is shared by all threads and is raised and lowered
+    /// atomically. It acts as a cheap fast path: with the count at zero, Pending and Retrieve skip
+    /// the per-thread slot. A thread's exception is reported only when the shared count is above
+    /// zero and its own slot is set.
     /// </summary>
     private static int numExceptionsPending = 0;
 
@@ -213,7 +214,7 @@ partial class CS_APIPINVOKE {
       // The slot is stored before the shared count is raised, so a Pending check never sees a
       // raised count with this thread's slot still empty.
       pendingException = e;
-      ++numExceptionsPending;
+      System.Threading.Interlocked.Increment(ref numExceptionsPending);
     }
 
     /// <summary>
@@ -231,7 +232,7 @@ partial class CS_APIPINVOKE {
           pendingException = null;
           // The count falls by one only when an exception was actually taken, so it tracks Set
           // calls minus successful Retrieves.
-          --numExceptionsPending;
+          System.Threading.Interlocked.Decrement(ref numExceptionsPending);
         }
       }
 
@@ -1514,7 +1515,7 @@ partial class CS_APIPINVOKE {
   public static extern void CS_CALCULATE_REFERENCE_STRUCT_pImage_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPArray, ArraySubType=UnmanagedType.U1)] byte[] jarg2);
 
   [DllImport("CS_API", EntryPoint="CSharp_CS_CALCULATE_REFERENCE_STRUCT_pImage_get")]
-  public static extern byte[] CS_CALCULATE_REFERENCE_STRUCT_pImage_get(HandleRef jarg1);
+  public static extern IntPtr CS_CALCULATE_REFERENCE_STRUCT_pImage_get(HandleRef jarg1);
 
   [DllImport("CS_API", EntryPoint="CSharp_CS_CALCULATE_REFERENCE_STRUCT_height_set")]
   public static extern void CS_CALCULATE_REFERENCE_STRUCT_height_set(HandleRef jarg1, uint jarg2);

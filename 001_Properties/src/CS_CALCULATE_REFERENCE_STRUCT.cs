@@ -66,7 +66,10 @@ public class CS_CALCULATE_REFERENCE_STRUCT : IDisposable {
       CS_APIPINVOKE.CS_CALCULATE_REFERENCE_STRUCT_pImage_set(swigCPtr, value);
     } 
     get {
-      byte[] ret = CS_APIPINVOKE.CS_CALCULATE_REFERENCE_STRUCT_pImage_get(swigCPtr);
+      IntPtr cPtr = CS_APIPINVOKE.CS_CALCULATE_REFERENCE_STRUCT_pImage_get(swigCPtr);
+      if (cPtr == IntPtr.Zero) return null;
+      byte[] ret = new byte[height * linePitch];
+      Marshal.Copy(cPtr, ret, 0, ret.Length);
       return ret;
     } 
   }
