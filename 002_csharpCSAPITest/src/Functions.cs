@@ -21,7 +21,7 @@ namespace csharp_CS_API_Test
         static private extern int _getch();
 
         /// <summary>
-        /// Prints the camera's current state code and its text. The nErrorNo argument is not used.
+        /// Prints the given error code and its text.
         /// </summary>
         public static void printAPIError(short nErrorNo)
         {
@@ -29,11 +29,11 @@ namespace csharp_CS_API_Test
             API_Test.textattr(API_Test.Color.RED);
             StringBuilder pErrorString = new StringBuilder("", CS_API.MAX_ERROR_TEXT_LENGTH);
             StringBuilder pDetailedString = new StringBuilder("", CS_API.MAX_ERROR_TEXT_LENGTH);
-            // The detailed text collected here is not printed; only the state code and its error
-            // text appear below.
+            // The camera state and its detailed text collected here are not printed; only the given
+            // code and its error text appear below.
             short nErrorState = m_camera.get_camera_state(true, pDetailedString);
-            short nErrorTextEx = m_camera.get_error_text(nErrorState, pErrorString);
-            Console.WriteLine("Error({0}):{1}", nErrorState, pErrorString);
+            short nErrorTextEx = m_camera.get_error_text(nErrorNo, pErrorString);
+            Console.WriteLine("Error({0}):{1}", nErrorNo, pErrorString);
         }
 
 
@@ -200,6 +200,7 @@ namespace csharp_CS_API_Test
         /// </summary>
         public static short setInitialGainValues()
         {
+            short nRet = CS_API.CS_OK;
             if (m_isConnected)
             {
                 CS_CHANNEL_STRUCT ChannelGain = new CS_CHANNEL_STRUCT();
@@ -219,13 +220,12 @@ namespace csharp_CS_API_Test
                         ChannelGain.set_value(i, GainVal);
                     }
                     //Write values to sensor
-                    m_camera.set_initial_gain_values(ChannelGain);
+                    nRet = m_camera.set_initial_gain_values(ChannelGain);
                 }
                 ChannelGain.Dispose();
             }
             else Console.Write("\n !!! Camera is not connected !!!\n");
-            // Always returns CS_OK, even if the write to the camera fails.
-            return CS_API.CS_OK;
+            return nRet;
         }
 
 
@@ -1389,6 +1389,7 @@ namespace csharp_CS_API_Test
                     else
                     {
                         Console.WriteLine("Error! Image format will not fit! Please provide a RGB-image with 3x8Bit color information or a grey image with 1x8Bit information");
+                        newImage.Dispose();
                         return;
                     }
 
@@ -1420,6 +1421,7 @@ namespace csharp_CS_API_Test
                     // fileData is created but not used by the calculation.
                     System.Drawing.ImageConverter converter = new System.Drawing.ImageConverter();
                     Byte[] fileData = (Byte[])converter.ConvertTo(newImage, typeof(Byte[]));
+                    newImage.Dispose();
 
 
                     refS.pImage = pImage;
@@ -1598,16 +1600,10 @@ namespace csharp_CS_API_Test
                                 if (nKindOfReference < 0) nKindOfReference = 0;
                                 refS.rightExtrapolationStart = (ushort)nKindOfReference;
 
-                                // Reads a value before the prompt below is printed; the user sees
-                                // the column prompt only after this first input.
-                                nKindOfReference = Convert.ToInt16(Console.ReadLine());
                                 Console.WriteLine("Number of columns for the extrapolation ?");
+                                nKindOfReference = Convert.ToInt16(Console.ReadLine());
                                 if (nKindOfReference < 0) nKindOfReference = 0;
                                 refS.numberOfColumnsForExtrapolation = (ushort)nKindOfReference;
-
-                                // This extra read is discarded, but it still makes the user press
-                                // enter once more.
-                                nKindOfReference = Convert.ToInt16(Console.ReadLine());
 
 
                             }
@@ -1676,7 +1672,6 @@ namespace csharp_CS_API_Test
             if (m_isConnected)
             {
 
-                // This struct is not disposed, unlike the other CS_CHANNEL_STRUCT uses.
                 CS_CHANNEL_STRUCT ChannelValues = new CS_CHANNEL_STRUCT();
                 if (m_camera.get_current_reference_values(ChannelValues, true) == CS_API.CS_OK)//defined in "...\CS_API_DLLCs\PcCtrlPlus.h"
 
@@ -1689,6 +1684,7 @@ namespace csharp_CS_API_Test
                         Console.WriteLine("Element {0}: {1}", i, ChannelValues.get_value(i));
 
                 }
+                ChannelValues.Dispose();
             }
             else Console.Write("\n !!! Camera is not connected !!!\n");
         }
@@ -3578,7 +3574,8 @@ namespace csharp_CS_API_Test
                         // The return value is taken as the number of words read, and only that
                         // many are written.
                         nRead = m_camera.get_data_from_camera_memory(pData, nSize);
-                        // nErr is never assigned after its initial 0, so this branch always runs.
+                        // An error code comes back as a negative short.
+                        nErr = (Int16)nRead;
                         if (nErr >= 0)
                         {
                             // Each UInt16 is written by BinaryWriter as 2 little-endian bytes.
